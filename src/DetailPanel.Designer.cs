@@ -5,12 +5,8 @@ namespace Erp.UI.Proc.MXGLJournalFolioImportProc
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using Ice.Lib.Customization;
     using Ice.Lib.Framework;
-    using Ice.Lib.ExceptionHandler;
-    using Ice.UI.FormFunctions;
     using Erp.Proc;
-    using Infragistics.Win.UltraWinToolbars;
     using Infragistics.Win.UltraWinGrid;
     using Erp.UI;
 

@@ -3,11 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using Ice.Lib.Framework;
 using Ice.Lib.ExtendedProps;
-using Ice.BO;
 using Ice.Lib;
 using System.IO;
 using System.Collections.Generic;
-using Epicor.ServiceModel.Utilities;
 using Erp.Proc;
 
 namespace Erp.UI.Proc.MXGLJournalFolioImportProc
@@ -154,10 +152,9 @@ namespace Erp.UI.Proc.MXGLJournalFolioImportProc
                         if (openFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                         {
                             // A per-upload folder keeps files with the same name from overwriting
-                            // earlier uploads. The "hh" format is a 12-hour clock, so two uploads
-                            // twelve hours apart on the same day, such as 09:15:00 and 21:15:00,
-                            // get the same folder.
-                            string relativePath = "GLFolio" + DateTime.Now.ToString("yyyyMMdd_hhmmss");
+                            // earlier uploads; "HH" is the 24-hour clock, so uploads twelve hours
+                            // apart on the same day get folders of their own.
+                            string relativePath = "GLFolio" + DateTime.Now.ToString("yyyyMMdd_HHmmss");
                             List<string> remoteXMLs = new List<string>();
                             using (Ice.Lib.FileTransfer fileTransfer = new Ice.Lib.FileTransfer(this.CoreSession))
                             {

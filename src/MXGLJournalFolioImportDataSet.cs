@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace Erp.Proc
+{
+    /// <summary>
+    /// The process's data set: the parameter row, one row an imported XML file, and the candidate GL
+    /// journals of each file.
+    /// </summary>
+    public class MXGLJournalFolioImportDataSet : DataSet
+    {
+        public MXGLJournalFolioImportDataSet()
+        {
+            DataSetName = "MXGLJournalFolioImportDataSet";
+            MXGLJournalFolioImportParam = new DataTable("MXGLJournalFolioImportParam");
+            addColumns(MXGLJournalFolioImportParam, typeof(string), "FiscalYearSuffix,BookId,JournalCode,TaxIdXPath,JournalSerieXPath,JournalFolioXPath,FiscalFolioXPath,JournalDateXPath,JournalAmtXPath,AgentID,RowMod");
+            addColumns(MXGLJournalFolioImportParam, typeof(int), "FiscalYear");
+            addColumns(MXGLJournalFolioImportParam, typeof(bool), "JournalDateIsUsed,JournalAmtIsUsed,RecurringTask").ForEach(column => column.DefaultValue = false);
+            addColumns(MXGLJournalFolioImportParam, typeof(long), "AgentSchedNum")[0].DefaultValue = 0L;
+            addColumns(MXGLJournalFolioImportParam, typeof(int), "AgentTaskNum")[0].DefaultValue = 0;
+            Tables.Add(MXGLJournalFolioImportParam);
+
+            GLXmlFile = new GLXmlFileDataTable();
+            addColumns(GLXmlFile, typeof(string), "FileName,ErrorMessage,JournalCode,TaxId,Serie,Folio");
+            addColumns(GLXmlFile, typeof(DateTime), "JournalDate");
+            addColumns(GLXmlFile, typeof(decimal), "JournalAmt");
+            addColumns(GLXmlFile, typeof(bool), "IsMatched")[0].DefaultValue = false;
+            addColumns(GLXmlFile, typeof(string), "FiscalFolio,LegalNumber");
+            addColumns(GLXmlFile, typeof(int), "JournalNum");
+            addColumns(GLXmlFile, typeof(Guid), "SysRowID");
+            addColumns(GLXmlFile, typeof(string), "RowMod")[0].DefaultValue = string.Empty;
+            Tables.Add(GLXmlFile);
+
+            Journal = new JournalDataTable();
+            addColumns(Journal, typeof(string), "FileName,FiscalFolio");
+            addColumns(Journal, typeof(decimal), "JournalAmt");
+            addColumns(Journal, typeof(string), "JournalCode");
+            addColumns(Journal, typeof(DateTime), "JournalDate");
+            addColumns(Journal, typeof(string), "LegalNumber,TaxId");
+            addColumns(Journal, typeof(int), "FiscalYear");
+            addColumns(Journal, typeof(string), "FiscalYearSuffix,BookId");
+            addColumns(Journal, typeof(int), "JournalNum");
+            addColumns(Journal, typeof(Guid), "SysRowID");
+            addColumns(Journal, typeof(string), "RowMod");
+            Tables.Add(Journal);
+        }
+
+        public DataTable MXGLJournalFolioImportParam { get; private set; }
+        public GLXmlFileDataTable GLXmlFile { get; private set; }
+        public JournalDataTable Journal { get; private set; }
+
+        private static List<DataColumn> addColumns(DataTable table, Type type, string names)
+        {
+            List<DataColumn> columns = new List<DataColumn>();
+            foreach (string name in names.Split(','))
+                columns.Add(table.Columns.Add(name, type));
+            return columns;
+        }
+
+        public class GLXmlFileDataTable : DataTable
+        {
+            public GLXmlFileDataTable() : base("GLXmlFile")
+            {
+            }
+
+            public int Count
+            {
+                get { return Rows.Count; }
+            }
+
+            public GLXmlFileRow this[int index]
+            {
+                get { return (GLXmlFileRow)Rows[index]; }
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(GLXmlFileRow);
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new GLXmlFileRow(builder);
+            }
+        }
+
+        public class GLXmlFileRow : DataRow
+        {
+            internal GLXmlFileRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public bool IsMatched
+            {
+                get { return (bool)this["IsMatched"]; }
+            }
+        }
+
+        public class JournalDataTable : DataTable
+        {
+            public JournalDataTable() : base("Journal")
+            {
+            }
+
+            public int Count
+            {
+                get { return Rows.Count; }
+            }
+
+            public JournalRow this[int index]
+            {
+                get { return (JournalRow)Rows[index]; }
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(JournalRow);
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new JournalRow(builder);
+            }
+        }
+
+        public class JournalRow : DataRow
+        {
+            internal JournalRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public string FileName
+            {
+                get { return this["FileName"].ToString(); }
+            }
+        }
+    }
+}
