@@ -21,28 +21,28 @@ namespace Erp.Proc
             addColumns(MXGLJournalFolioImportParam, typeof(int), "AgentTaskNum")[0].DefaultValue = 0;
             Tables.Add(MXGLJournalFolioImportParam);
 
+            // The files' and journals' columns stand in the order in which the grids show them.
             GLXmlFile = new GLXmlFileDataTable();
-            addColumns(GLXmlFile, typeof(string), "FileName,ErrorMessage,JournalCode,TaxId,Serie,Folio");
+            addColumns(GLXmlFile, typeof(bool), "IsMatched")[0].DefaultValue = false;
+            addColumns(GLXmlFile, typeof(string), "FileName,ErrorMessage,JournalCode,FiscalFolio,Serie,Folio,TaxId");
             addColumns(GLXmlFile, typeof(DateTime), "JournalDate");
             addColumns(GLXmlFile, typeof(decimal), "JournalAmt");
-            addColumns(GLXmlFile, typeof(bool), "IsMatched")[0].DefaultValue = false;
-            addColumns(GLXmlFile, typeof(string), "FiscalFolio,LegalNumber");
-            addColumns(GLXmlFile, typeof(int), "JournalNum");
             addColumns(GLXmlFile, typeof(Guid), "SysRowID");
+            addColumns(GLXmlFile, typeof(int), "JournalNum");
             addColumns(GLXmlFile, typeof(string), "RowMod")[0].DefaultValue = string.Empty;
+            addColumns(GLXmlFile, typeof(string), "LegalNumber");
             Tables.Add(GLXmlFile);
 
             Journal = new JournalDataTable();
-            addColumns(Journal, typeof(string), "FileName,FiscalFolio");
-            addColumns(Journal, typeof(decimal), "JournalAmt");
-            addColumns(Journal, typeof(string), "JournalCode");
-            addColumns(Journal, typeof(DateTime), "JournalDate");
-            addColumns(Journal, typeof(string), "LegalNumber,TaxId");
-            addColumns(Journal, typeof(int), "FiscalYear");
-            addColumns(Journal, typeof(string), "FiscalYearSuffix,BookId");
+            addColumns(Journal, typeof(string), "FileName,LegalNumber");
             addColumns(Journal, typeof(int), "JournalNum");
+            addColumns(Journal, typeof(string), "TaxId,JournalCode");
             addColumns(Journal, typeof(Guid), "SysRowID");
-            addColumns(Journal, typeof(string), "RowMod");
+            addColumns(Journal, typeof(string), "RowMod,FiscalFolio");
+            addColumns(Journal, typeof(decimal), "JournalAmt");
+            addColumns(Journal, typeof(int), "FiscalYear");
+            addColumns(Journal, typeof(DateTime), "JournalDate");
+            addColumns(Journal, typeof(string), "FiscalYearSuffix,BookId");
             Tables.Add(Journal);
         }
 

@@ -1,6 +1,8 @@
 // Stand-in for the client framework's base form: after the transaction loads, it binds each control
-// that names an EpiBinding to its view, and offers the process tools of a procedure screen.
+// that names an EpiBinding to its view, and offers the process tools of a procedure screen with the
+// agent, schedule and recurring settings that a submit uses.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Ice.Core;
@@ -10,17 +12,27 @@ namespace Ice.Lib.Framework
     public class EpiBaseForm : Form
     {
         private readonly ToolStrip baseToolbar = new ToolStrip();
+        private readonly FlowLayoutPanel submitPanel = new FlowLayoutPanel();
 
         public EpiBaseForm(Session session)
         {
             Session = session;
             Controls.Add(baseToolbar);
+            submitPanel.Dock = DockStyle.Bottom;
+            submitPanel.AutoSize = true;
+            Controls.Add(submitPanel);
+            addField("Agent:", new TextBox(), "AgentID");
+            addField("Schedule:", new TextBox(), "AgentSchedNum");
+            addField(string.Empty, new CheckBox { Text = "Recurring", AutoSize = true }, "RecurringTask");
             AddTool("Submit", () => Trans.Submit());
             AddTool("Get Task Parameters", () => Trans.GetParamsFromAgent());
             AddTool("Save Process Set", () => Trans.SaveProcessTask());
             AddTool("Open Process Set", () => Trans.GetParamTaskDef());
             AddTool("Clear", () => Trans.ClearData());
         }
+
+        // The submit settings of the parameter row that the bottom panel shows: agent, schedule, recurring.
+        private readonly Dictionary<Control, string> submitFields = new Dictionary<Control, string>();
 
         public Session Session { get; private set; }
 
@@ -37,11 +49,22 @@ namespace Ice.Lib.Framework
             });
         }
 
+        private void addField(string label, Control control, string column)
+        {
+            if (label.Length > 0)
+                submitPanel.Controls.Add(new Label { Text = label, AutoSize = true, Anchor = AnchorStyles.Left });
+            submitPanel.Controls.Add(control);
+            submitFields.Add(control, column);
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             baseToolbar.SendToBack();
+            submitPanel.SendToBack();
             Trans.TransactionLoad();
             bind(this);
+            foreach (KeyValuePair<Control, string> field in submitFields)
+                bindValue(field.Key, Trans.ReportParmsView, field.Value);
             Trans.NotifyAll(EpiTransaction.NotifyType.Initialize, Trans.ReportParmsView);
             base.OnLoad(e);
         }
@@ -120,7 +143,8 @@ namespace Ice.Lib.Framework
                     return;
                 try
                 {
-                    row[column] = checkBox != null ? (object)checkBox.Checked : control.Text.Length == 0 ? (object)DBNull.Value : control.Text;
+                    // A box left blank gives the column's default, as a new row has it.
+                    row[column] = checkBox != null ? checkBox.Checked : control.Text.Length == 0 ? row.Table.Columns[column].DefaultValue : control.Text;
                 }
                 catch (ArgumentException)
                 {

@@ -178,14 +178,11 @@ namespace Ice.Lib.Framework
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
             base.OnDataBindingComplete(e);
-            int position = 0;
-            foreach (UltraGridColumn column in DisplayLayout.AllColumns.OrderBy(column => column.Header.VisiblePosition))
+            foreach (UltraGridColumn column in DisplayLayout.AllColumns)
             {
                 DataGridViewColumn gridColumn = Columns[column.Key];
-                if (gridColumn == null)
-                    continue;
-                gridColumn.Visible = !column.Hidden;
-                gridColumn.DisplayIndex = position++;
+                if (gridColumn != null)
+                    gridColumn.Visible = !column.Hidden;
             }
             applyRules();
         }
@@ -198,11 +195,11 @@ namespace Ice.Lib.Framework
         }
 
         /// <summary>A check box cell commits at once, so that its row sees the change.</summary>
-        protected override void OnCurrentCellDirtyStateChanged(System.EventArgs e)
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
-            base.OnCurrentCellDirtyStateChanged(e);
-            if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell)
-                CommitEdit(DataGridViewDataErrorContexts.Commit);
+            base.OnCellContentClick(e);
+            if (CurrentCell is DataGridViewCheckBoxCell)
+                EndEdit();
         }
 
         private void applyRules()

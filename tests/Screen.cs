@@ -67,6 +67,12 @@ namespace Erp.UI.Proc.MXGLJournalFolioImportProc.Tests
             Open();
         }
 
+        /// <summary>The JournalNum of each journal that the journals view shows.</summary>
+        public object[] JournalNums()
+        {
+            return Journals.dataView.Cast<System.Data.DataRowView>().Select(row => row["JournalNum"]).ToArray();
+        }
+
         public T Find<T>(string name) where T : Control
         {
             return (T)Form.Controls.Find(name, true).Single();
@@ -108,7 +114,7 @@ namespace Erp.UI.Proc.MXGLJournalFolioImportProc.Tests
                     if (dialog == null)
                         return;
                     timer.Stop();
-                    List<Control> controls = all(dialog).ToList();
+                    List<Control> controls = AllControls(dialog).ToList();
                     controls.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text =
                         string.Join(" ", fileNames.Select(name => "\"" + Path.Combine(Folder, name) + "\""));
                     controls.OfType<Button>().First(button => button.Text == "Open").PerformClick();
@@ -118,14 +124,22 @@ namespace Erp.UI.Proc.MXGLJournalFolioImportProc.Tests
             }
         }
 
-        private static IEnumerable<Control> all(Control parent)
+        /// <summary>Makes that row of the grid the current one, as a click on it does.</summary>
+        public void Select(string grid, int row)
         {
-            return parent.Controls.Cast<Control>().SelectMany(control => new[] { control }.Concat(all(control)));
+            DataGridView view = Find<DataGridView>(grid);
+            view.CurrentCell = view.Rows[row].Cells.Cast<DataGridViewCell>().First(cell => cell.Visible);
+        }
+
+        public static IEnumerable<Control> AllControls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(control => new[] { control }.Concat(AllControls(control)));
         }
 
         public void Dispose()
         {
-            Form.Close();
+            if (!Form.IsDisposed)
+                Form.Close();
             Directory.Delete(Folder, true);
         }
     }
