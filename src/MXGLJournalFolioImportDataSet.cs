@@ -22,7 +22,7 @@ namespace Erp.Proc
             Tables.Add(MXGLJournalFolioImportParam);
 
             // The files' and journals' columns stand in the order in which the grids show them.
-            GLXmlFile = new GLXmlFileDataTable();
+            GLXmlFile = new TypedDataTable<GLXmlFileRow>("GLXmlFile", builder => new GLXmlFileRow(builder));
             addColumns(GLXmlFile, typeof(bool), "IsMatched")[0].DefaultValue = false;
             addColumns(GLXmlFile, typeof(string), "FileName,ErrorMessage,JournalCode,FiscalFolio,Serie,Folio,TaxId");
             addColumns(GLXmlFile, typeof(DateTime), "JournalDate");
@@ -33,7 +33,7 @@ namespace Erp.Proc
             addColumns(GLXmlFile, typeof(string), "LegalNumber");
             Tables.Add(GLXmlFile);
 
-            Journal = new JournalDataTable();
+            Journal = new TypedDataTable<JournalRow>("Journal", builder => new JournalRow(builder));
             addColumns(Journal, typeof(string), "FileName,LegalNumber");
             addColumns(Journal, typeof(int), "JournalNum");
             addColumns(Journal, typeof(string), "TaxId,JournalCode");
@@ -47,8 +47,8 @@ namespace Erp.Proc
         }
 
         public DataTable MXGLJournalFolioImportParam { get; private set; }
-        public GLXmlFileDataTable GLXmlFile { get; private set; }
-        public JournalDataTable Journal { get; private set; }
+        public TypedDataTable<GLXmlFileRow> GLXmlFile { get; private set; }
+        public TypedDataTable<JournalRow> Journal { get; private set; }
 
         private static List<DataColumn> addColumns(DataTable table, Type type, string names)
         {
@@ -58,10 +58,14 @@ namespace Erp.Proc
             return columns;
         }
 
-        public class GLXmlFileDataTable : DataTable
+        /// <summary>A table whose rows are TRow, made by the given constructor.</summary>
+        public class TypedDataTable<TRow> : DataTable where TRow : DataRow
         {
-            public GLXmlFileDataTable() : base("GLXmlFile")
+            private readonly Func<DataRowBuilder, TRow> newRow;
+
+            public TypedDataTable(string tableName, Func<DataRowBuilder, TRow> newRow) : base(tableName)
             {
+                this.newRow = newRow;
             }
 
             public int Count
@@ -69,19 +73,19 @@ namespace Erp.Proc
                 get { return Rows.Count; }
             }
 
-            public GLXmlFileRow this[int index]
+            public TRow this[int index]
             {
-                get { return (GLXmlFileRow)Rows[index]; }
+                get { return (TRow)Rows[index]; }
             }
 
             protected override Type GetRowType()
             {
-                return typeof(GLXmlFileRow);
+                return typeof(TRow);
             }
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
             {
-                return new GLXmlFileRow(builder);
+                return newRow(builder);
             }
         }
 
@@ -94,33 +98,6 @@ namespace Erp.Proc
             public bool IsMatched
             {
                 get { return (bool)this["IsMatched"]; }
-            }
-        }
-
-        public class JournalDataTable : DataTable
-        {
-            public JournalDataTable() : base("Journal")
-            {
-            }
-
-            public int Count
-            {
-                get { return Rows.Count; }
-            }
-
-            public JournalRow this[int index]
-            {
-                get { return (JournalRow)Rows[index]; }
-            }
-
-            protected override Type GetRowType()
-            {
-                return typeof(JournalRow);
-            }
-
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
-            {
-                return new JournalRow(builder);
             }
         }
 

@@ -13,6 +13,8 @@ namespace Ice.Lib.Framework
     {
         private readonly ToolStrip baseToolbar = new ToolStrip();
         private readonly FlowLayoutPanel submitPanel = new FlowLayoutPanel();
+        // The submit settings of the parameter row that the bottom panel shows: agent, schedule, recurring.
+        private readonly Dictionary<Control, string> submitFields = new Dictionary<Control, string>();
 
         public EpiBaseForm(Session session)
         {
@@ -30,9 +32,6 @@ namespace Ice.Lib.Framework
             AddTool("Open Process Set", () => Trans.GetParamTaskDef());
             AddTool("Clear", () => Trans.ClearData());
         }
-
-        // The submit settings of the parameter row that the bottom panel shows: agent, schedule, recurring.
-        private readonly Dictionary<Control, string> submitFields = new Dictionary<Control, string>();
 
         public Session Session { get; private set; }
 
@@ -97,10 +96,11 @@ namespace Ice.Lib.Framework
         {
             string[] parts = binding.Split('.');
             EpiDataView view = Trans.views[parts[0]];
-            control.BindingContext = Trans.bindingContext;
             EpiUltraGrid grid = control as EpiUltraGrid;
             if (grid != null)
             {
+                // The grid's selection moves the view's current row through their shared context.
+                grid.BindingContext = Trans.bindingContext;
                 grid.Bind(view);
                 return;
             }

@@ -3,7 +3,6 @@
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using Ice.Core;
 using Infragistics.Win.UltraWinDock;
