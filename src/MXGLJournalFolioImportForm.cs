@@ -20,7 +20,7 @@ namespace Erp.UI.Proc.MXGLJournalFolioImportProc
             mainPanel1 = new MainPanel();
             mainPanel1.Dock = DockStyle.Fill;
             this.Controls.Add(mainPanel1);
-            this.ClientSize = new System.Drawing.Size(984, 830);
+            this.ClientSize = new System.Drawing.Size(984, 760);
             this.Text = "GL Journal Fiscal Folio Import";
             AddTool("Save Defaults", delegate { trans.SaveDefaults(); });
             AddTool("Get Defaults", delegate { trans.GetDefaults(); });

@@ -56,10 +56,16 @@ namespace Ice.Lib.Framework
             submitFields.Add(control, column);
         }
 
-        protected override void OnLoad(EventArgs e)
+        /// <summary>The bars dock first, so that what the screen adds fills the space between them.</summary>
+        protected override void OnControlAdded(ControlEventArgs e)
         {
+            base.OnControlAdded(e);
             baseToolbar.SendToBack();
             submitPanel.SendToBack();
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
             Trans.TransactionLoad();
             bind(this);
             foreach (KeyValuePair<Control, string> field in submitFields)
