@@ -333,17 +333,17 @@ namespace Erp.UI.Proc.MXGLJournalFolioImportProc
         #endregion
         #region local methods.
           /// <summary>
-          /// Deleting a row inside a forward index loop is only sound while Delete marks the row
-          /// rather than removing it; rows added in this session that are deleted would detach and
-          /// shift later indexes, so any Journal rows that share the file are matched without
+          /// The loop runs backwards because Delete removes a row added in this session, which
+          /// would shift later indexes; rows already marked deleted are skipped, since their
+          /// FileName cannot be read. Journal rows that share the file are matched without
           /// regard to case.
           /// </summary>
           private void setDeletedForJournals(string fileName)
         {
-            for (int i = 0; i < this.adapter.ProcessData.Journal.Count; i++)
+            for (int i = this.adapter.ProcessData.Journal.Count - 1; i >= 0; i--)
             {
                 MXGLJournalFolioImportDataSet.JournalRow jr = this.adapter.ProcessData.Journal[i];
-                if (string.Equals(jr.FileName, fileName, StringComparison.OrdinalIgnoreCase))
+                if (jr.RowState != DataRowState.Deleted && string.Equals(jr.FileName, fileName, StringComparison.OrdinalIgnoreCase))
                 {
                     this.adapter.ProcessData.Journal[i].Delete();
                 }
